@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows;
 
 namespace SHIFT
@@ -10,6 +11,7 @@ namespace SHIFT
         public MainWindow()
         {
             InitializeComponent();
+            new LanguageConfig.Language(CultureInfo.CurrentUICulture.Name);
         }
     }
 }
