@@ -34,7 +34,7 @@ namespace LanguageConfig
                                 _languageSetting.Source = new Uri(@"Language/Dictionary_en-US.xaml", UriKind.Relative);
                                 break;
                         }
-                        Application.Current.Resources.MergedDictionaries[0].Clear();
+                        Application.Current.Resources.MergedDictionaries.RemoveAt(0);
                         Application.Current.Resources.MergedDictionaries.Insert(0, _languageSetting);
                     }
                 }
